@@ -60,20 +60,9 @@ namespace BeamerCommander22.Tests
         // What the projector received since the test began, once it holds as many bytes as expected or after 5 s.
         string received(string expected)
         {
-            byte[] bytes = new byte[0];
-            for (int waited = 0; waited < 5000; waited += 50)
-            {
-                using (FileStream stream = new FileStream(log, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
-                {
-                    stream.Position = log_start;
-                    bytes = new byte[stream.Length - log_start];
-                    stream.Read(bytes, 0, bytes.Length);
-                }
-                if (bytes.Length >= expected.Length)
-                    break;
-                Thread.Sleep(50);
-            }
-            return Encoding.ASCII.GetString(bytes);
+            string text = "";
+            wait_for(() => (text = File.ReadAllText(log, Encoding.ASCII).Substring((int)log_start)).Length >= expected.Length);
+            return text;
         }
 
         [Fact]
